@@ -1,6 +1,3 @@
-using CommonModule;
-using DATA_ACQUISITION.Class;
-using DATA_ACQUISITION.Interface;
 using DATA_ACQUISITION.Model;
 using Newtonsoft.Json;
 using System;

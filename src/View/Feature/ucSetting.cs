@@ -182,11 +182,6 @@ namespace DATA_ACQUISITION.View.Feature
         private Button btnStore;
 
         /// <summary>
-        /// Receives a copy of every chunk read from the port; this file never assigns it, so it
-        /// must hold a builder before the first reply arrives.
-        /// </summary>
-        private static StringBuilder strtmp;
-        /// <summary>
         /// Number of replies after which the configuration-status query is queued again;
         /// ReadDeFault sets it to the 15 reads it queues.
         /// </summary>

@@ -1,0 +1,20 @@
+using DATA_ACQUISITION.View.Common;
+using System;
+using System.Windows.Forms;
+
+namespace DATA_ACQUISITION
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmFeature());
+        }
+    }
+}
