@@ -25,6 +25,8 @@ namespace DATA_ACQUISITION.Tests
         {
             PortName = portName;
             string exe = Path.Combine(TestContext.CurrentContext.TestDirectory, "DeviceStandIn.exe");
+            // A link left by a killed socat would point at another pty.
+            File.Delete(portName);
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + portName + " EXEC:\"mono " + exe + "\"") { UseShellExecute = false });
             Assert.That(Until(() => File.Exists(portName), 10000), "socat made no " + portName);
         }
@@ -86,6 +88,7 @@ namespace DATA_ACQUISITION.Tests
             }
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit(5000);
+            File.Delete(PortName);
         }
     }
 }

@@ -40,9 +40,7 @@ namespace DATA_ACQUISITION.View.Common
             {
                 var fileContent = File.ReadAllText(path);
                 Caculartion calculation = JsonConvert.DeserializeObject<Caculartion>(fileContent);
-                // An empty file gives null.
-                if (calculation != null)
-                    SetModelToForm(calculation);
+                SetModelToForm(calculation);
             }
         }
 

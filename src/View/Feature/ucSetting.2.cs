@@ -219,7 +219,7 @@ namespace DATA_ACQUISITION.View.Feature
             st_acquisition.DI1Flg = cbxDI1.Text;
             st_acquisition.DI2Flg = cbxDI2.Text;
             st_acquisition.DI3Flg = cbxDI3.Text;
-            st_acquisition.DI3Flg = cbxDI4.Text;
+            st_acquisition.DI4Flg = cbxDI4.Text;
             st_acquisition.PulseCycle1Min = txtPluseMin1.Text;
             st_acquisition.PulseCycle2Min = txtPluseMin2.Text;
             st_acquisition.PulseCycle3Min = txtPluseMin3.Text;
@@ -230,8 +230,8 @@ namespace DATA_ACQUISITION.View.Feature
             st_acquisition.PulseCycle4Max = txtPluseMax4.Text;
             st_acquisition.AI1Offset = ckbAI1.Checked ? "1" : "0";
             st_acquisition.AI2Offset = ckbAI2.Checked ? "1" : "0";
-            st_acquisition.AI2Offset = ckbAI3.Checked ? "1" : "0";
-            st_acquisition.AI2Offset = ckbAI4.Checked ? "1" : "0";
+            st_acquisition.AI3Offset = ckbAI3.Checked ? "1" : "0";
+            st_acquisition.AI4Offset = ckbAI4.Checked ? "1" : "0";
             st_acquisition.DAO1Offset = ckbADO1.Checked ? "1" : "0";
             st_acquisition.DAO2Offset = ckbADO2.Checked ? "1" : "0";
             st_acquisition.DAO3Offset = ckbADO3.Checked ? "1" : "0";

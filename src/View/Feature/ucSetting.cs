@@ -685,7 +685,7 @@ namespace DATA_ACQUISITION.View.Feature
                             ckbIOStoreInput.Checked = true;
                         else
                             ckbIOStoreInput.Checked = false;
-                        if (rs.data[0] == "1")
+                        if (rs.data[1] == "1")
                             ckbIOStoreOutput.Checked = true;
                         else
                             ckbIOStoreOutput.Checked = false;
