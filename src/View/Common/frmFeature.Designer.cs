@@ -76,10 +76,10 @@ namespace DATA_ACQUISITION.View.Common
             // tbLayoutTabControl
             // 
             this.tbLayoutTabControl.ColumnCount = 4;
-            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
+            this.tbLayoutTabControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.tbLayoutTabControl.Controls.Add(this.btnChart, 3, 0);
             this.tbLayoutTabControl.Controls.Add(this.btnCheckIO, 2, 0);
             this.tbLayoutTabControl.Controls.Add(this.btnSetting, 1, 0);
@@ -99,11 +99,11 @@ namespace DATA_ACQUISITION.View.Common
             this.btnCheckIO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCheckIO.FlatAppearance.BorderSize = 0;
             this.btnCheckIO.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnCheckIO.Location = new System.Drawing.Point(738, 0);
+            this.btnCheckIO.Location = new System.Drawing.Point(984, 0);
             this.btnCheckIO.Margin = new System.Windows.Forms.Padding(0);
             this.btnCheckIO.Name = "btnCheckIO";
             this.btnCheckIO.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
-            this.btnCheckIO.Size = new System.Drawing.Size(369, 35);
+            this.btnCheckIO.Size = new System.Drawing.Size(493, 35);
             this.btnCheckIO.TabIndex = 6;
             this.btnCheckIO.Text = "Status";
             this.btnCheckIO.UseVisualStyleBackColor = false;
@@ -115,11 +115,11 @@ namespace DATA_ACQUISITION.View.Common
             this.btnSetting.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSetting.FlatAppearance.BorderSize = 0;
             this.btnSetting.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnSetting.Location = new System.Drawing.Point(369, 0);
+            this.btnSetting.Location = new System.Drawing.Point(492, 0);
             this.btnSetting.Margin = new System.Windows.Forms.Padding(0);
             this.btnSetting.Name = "btnSetting";
             this.btnSetting.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
-            this.btnSetting.Size = new System.Drawing.Size(369, 35);
+            this.btnSetting.Size = new System.Drawing.Size(492, 35);
             this.btnSetting.TabIndex = 2;
             this.btnSetting.Text = "Setting";
             this.btnSetting.UseVisualStyleBackColor = false;
@@ -135,7 +135,7 @@ namespace DATA_ACQUISITION.View.Common
             this.btnTerminal.Margin = new System.Windows.Forms.Padding(0);
             this.btnTerminal.Name = "btnTerminal";
             this.btnTerminal.Padding = new System.Windows.Forms.Padding(2, 0, 0, 0);
-            this.btnTerminal.Size = new System.Drawing.Size(369, 35);
+            this.btnTerminal.Size = new System.Drawing.Size(492, 35);
             this.btnTerminal.TabIndex = 1;
             this.btnTerminal.Text = "Terminal";
             this.btnTerminal.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
