@@ -1,3 +1,4 @@
+using DATA_ACQUISITION.Controller;
 using System;
 using System.Windows.Forms;
 
@@ -20,11 +21,7 @@ namespace DATA_ACQUISITION.View.Common
         {
             try
             {
-                MySerialPort.PortName = DeviceModel.Comport;
-                MySerialPort.BaudRate = DeviceModel.Baudrate;
-                MySerialPort.DataBits = DeviceModel.Databit;
-                MySerialPort.StopBits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), DeviceModel.StopBit.ToString());
-                MySerialPort.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), DeviceModel.FlowControl);
+                ProcessComport.LoadPortWithDevice(MySerialPort, DeviceModel);
                 if (!MySerialPort.IsOpen) MySerialPort.Open();
             }
             catch (Exception ex) { }

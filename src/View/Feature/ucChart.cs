@@ -47,23 +47,13 @@ namespace DATA_ACQUISITION.View.Feature
             LoadFormWithDevice();
         }
 
-        private void alert(string title, string text)
-        {
-            Global.notify.ShowBalloonTip(5000, title, text, ToolTipIcon.None);
-        }
-
         /// <summary>
         /// Copies the device's serial settings onto the port, then opens it. frmFeature adds a new
         /// view without calling Connect(), so the view opens its own port here.
         /// </summary>
         public void LoadFormWithDevice()
         {
-            MySerialPort.PortName = DeviceModel.Comport;
-            MySerialPort.BaudRate = DeviceModel.Baudrate;
-            MySerialPort.DataBits = DeviceModel.Databit;
-            MySerialPort.StopBits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), DeviceModel.StopBit.ToString());
-            // Parity is taken from the FlowControl field, as in ucSetting.
-            MySerialPort.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), DeviceModel.FlowControl);
+            ProcessComport.LoadPortWithDevice(MySerialPort, DeviceModel);
 
             Connect();
         }
@@ -75,26 +65,7 @@ namespace DATA_ACQUISITION.View.Feature
         /// </summary>
         public void Connect()
         {
-            try
-            {
-                if (!MySerialPort.IsOpen)
-                {
-                    MySerialPort.Open();
-                    int index = Global.listPortFeature.FindIndex(x => x.PortName == MySerialPort.PortName);
-                    if (index > -1)
-                        Global.listPortFeature[index] = MySerialPort;
-                    else
-                        Global.listPortFeature.Add(MySerialPort);
-                    Global.dicComport[MySerialPort.PortName] = MySerialPort;
-                }
-            }
-            catch (Exception ex)
-            {
-                if (ex.Message.Contains("is denied"))
-                {
-                    alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
-                }
-            }
+            ProcessComport.ConnectPortFeature(MySerialPort, DeviceModel);
         }
 
         /// <summary>

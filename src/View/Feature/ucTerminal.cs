@@ -32,23 +32,13 @@ namespace DATA_ACQUISITION.View.Feature
             InitializeComponent();
         }
 
-        private void alert(string title, string text)
-        {
-            Global.notify.ShowBalloonTip(5000, title, text, ToolTipIcon.None);
-        }
-
         /// <summary>
         /// frmFeature adds a new terminal without calling Connect(), so the view sets up and opens
         /// its own port here, from the settings frmFeature connected with.
         /// </summary>
         private void ucTerminal_Load(object sender, EventArgs e)
         {
-            MySerialPort.PortName = DeviceModel.Comport;
-            MySerialPort.BaudRate = DeviceModel.Baudrate;
-            MySerialPort.DataBits = DeviceModel.Databit;
-            MySerialPort.StopBits = (System.IO.Ports.StopBits)Enum.Parse(typeof(System.IO.Ports.StopBits), DeviceModel.StopBit.ToString());
-            // Parity is taken from the FlowControl field, as in ucSetting.
-            MySerialPort.Parity = (System.IO.Ports.Parity)Enum.Parse(typeof(System.IO.Ports.Parity), DeviceModel.FlowControl);
+            ProcessComport.LoadPortWithDevice(MySerialPort, DeviceModel);
 
             Connect();
         }
@@ -59,35 +49,7 @@ namespace DATA_ACQUISITION.View.Feature
         /// </summary>
         public void Connect()
         {
-            try
-            {
-                if (!MySerialPort.IsOpen)
-                {
-                    MySerialPort.Open();
-                    // Only ports in Global.listPortFeature get DataReceived, and frmFeature closes
-                    // the registered port when it switches views.
-                    int index = Global.listPortFeature.FindIndex(x => x.PortName == DeviceModel.Name);
-                    if (index > -1)
-                    {
-                        Global.listPortFeature[index] = MySerialPort;
-                        Global.dicComport[MySerialPort.PortName] = MySerialPort;
-                    }
-                    else
-                    {
-                        Global.listPortFeature.Add(MySerialPort);
-                        Global.dicComport[MySerialPort.PortName] = MySerialPort;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                // Only an access-denied error, meaning the port is held by another program,
-                // produces a balloon alert.
-                if (ex.Message.Contains("is denied"))
-                {
-                    alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
-                }
-            }
+            ProcessComport.ConnectPortFeature(MySerialPort, DeviceModel);
         }
 
         private void MySerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
