@@ -11,7 +11,8 @@ namespace DATA_ACQUISITION.Tests
         [Test]
         public void SavedValuesAreBackWhenTheFormOpensAgain()
         {
-            File.Delete(Path.Combine(Application.StartupPath, "Calculation.json"));
+            string file = Path.Combine(Application.StartupPath, "Calculation.json");
+            File.Delete(file);
             var form = new frmCalculation();
             form.Show();
             Field<TextBox>(form, "txtAI1").Text = "0.5";
@@ -24,6 +25,7 @@ namespace DATA_ACQUISITION.Tests
             Assert.That(Field<TextBox>(form, "txtAI1").Text, Is.EqualTo("0.5"));
             Assert.That(Field<TextBox>(form, "txtAO4").Text, Is.EqualTo("12"));
             form.Close();
+            File.Delete(file);
         }
     }
 }
