@@ -46,7 +46,7 @@ namespace DATA_ACQUISITION.Controller
                 if (!port.IsOpen)
                 {
                     port.Open();
-                    int index = Global.listPortFeature.FindIndex(x => x.PortName == device.Name);
+                    int index = Global.listPortFeature.FindIndex(x => x.PortName == device.Comport);
                     if (index > -1)
                         Global.listPortFeature[index] = port;
                     else
@@ -56,11 +56,15 @@ namespace DATA_ACQUISITION.Controller
             }
             catch (Exception ex)
             {
-                // Only an access-denied error, meaning the port is held by another program,
-                // produces a balloon alert.
+                // An access-denied error means the port is held by another program; any other
+                // open failure is shown with its own message.
                 if (ex.Message.Contains("is denied"))
                 {
                     Global.notify.ShowBalloonTip(5000, "Cảnh báo", "Cổng " + port.PortName + " đã được sử dụng bởi chương trình khác", ToolTipIcon.None);
+                }
+                else
+                {
+                    Global.notify.ShowBalloonTip(5000, "Cảnh báo", "Không mở được cổng " + port.PortName + ": " + ex.Message, ToolTipIcon.None);
                 }
             }
         }

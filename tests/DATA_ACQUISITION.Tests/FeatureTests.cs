@@ -20,6 +20,12 @@ namespace DATA_ACQUISITION.Tests
                 Assert.That(Field<Button>(form, "btnConnect").Enabled, Is.False);
                 Assert.That(Field<Button>(form, "btnDisconnect").Enabled);
 
+                // Alt, then Alt+T shows the Terminal; a plain S typed after it switches nothing.
+                Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.Menu | Keys.Alt));
+                Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.T | Keys.Alt));
+                Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.S));
+                Assert.That(Field<Panel>(form, "pnlMain").Controls[0], Is.InstanceOf<DATA_ACQUISITION.View.Feature.ucTerminal>());
+
                 Field<Button>(form, "btnDisconnect").PerformClick();
                 Assert.That(port.IsOpen, Is.False);
                 Assert.That(Field<Button>(form, "btnConnect").Enabled);

@@ -82,6 +82,26 @@ namespace DATA_ACQUISITION.Tests
         }
 
         [Test]
+        public void WritesWaitForThePendingReadsAndAClosedPortDrainsThem()
+        {
+            // A section's Setup while Read All is under way: every read is still shown.
+            Field<TextBox>(view, "txtServer").Text = "";
+            Field<ComboBox>(view, "cbxBaudrate").Text = "9600";
+            Click("btnReadAllData");
+            Assert.That(Until(() => Text("txtServer") != "", 5000));
+            Click("btnSetupUtilities");
+            Assert.That(Until(() => Field<List<string>>(view, "listRead_Command").Count == 0 && Field<List<string>>(view, "listWrite_Command").Count == 0
+                && !Field<bool>(view, "ReadData") && !Field<bool>(view, "WriteData"), 15000), "the commands were not answered");
+            Assert.That(Text("cbxBaudrate"), Is.EqualTo("115200"));
+
+            // The port closed, as when it failed to open: the write waits out its time instead of
+            // throwing in the timer.
+            Field<System.IO.Ports.SerialPort>(view, "MySerialPort").Close();
+            Click("btnSetupDevice");
+            Assert.That(Until(() => Field<bool>(view, "WriteData"), 2000));
+        }
+
+        [Test]
         public void ProfileIsSavedAndLoadedBack()
         {
             string folder = Path.Combine(Application.StartupPath, "FileConfig");

@@ -541,11 +541,12 @@ namespace DATA_ACQUISITION.View.Common
 
             }
 
-            // Each Alt press toggles the mnemonic labels on or off. Handled stops the key from
-            // reaching the focused control.
+            // A lone Alt press toggles the mnemonic labels on or off; Alt with another key, as
+            // with T, S or A above, leaves them off. Handled stops the key from reaching the
+            // focused control.
             if (e.Alt)
             {
-                if (CheckAlt == false)
+                if (CheckAlt == false && e.KeyCode == Keys.Menu)
                 {
                     btnCheckIO.Text = "St&atus";
                     btnTerminal.Text = "&Terminal";

@@ -51,6 +51,10 @@ namespace DATA_ACQUISITION.View.Feature
             txtPluseMax2.Text = "";
             txtPluseMax3.Text = "";
             txtPluseMax4.Text = "";
+            ckbAI1.Checked = false;
+            ckbAI2.Checked = false;
+            ckbAI3.Checked = false;
+            ckbAI4.Checked = false;
             ckbADO1.Checked = false;
             ckbADO2.Checked = false;
             ckbADO3.Checked = false;
@@ -333,13 +337,12 @@ namespace DATA_ACQUISITION.View.Feature
                 if (File.Exists(fileConfig))
                 {
                     var fileContent = File.ReadAllText(fileConfig);
-                    string finalfileConfig = fileContent.Replace("\\","");
                     // The file holds the model as a JSON string serialized a second time, so the
-                    // text is wrapped in quotes and every inner quote is escaped. Removing all
-                    // backslashes and then the first and last character turns it back into the
-                    // plain object JSON. For example, "{\"Buzzer\":\"1\"}" becomes {"Buzzer":"1"}.
-                    // This must stay in step with SaveFile.
-                    finalfileConfig = finalfileConfig.Remove(finalfileConfig.Length - 1).Remove(0, 1);
+                    // text is wrapped in quotes and every inner quote is escaped. Reading it as a
+                    // JSON string turns it back into the plain object JSON, with any backslash or
+                    // quote in a field kept. For example, "{\"Buzzer\":\"1\"}" becomes
+                    // {"Buzzer":"1"}. This must stay in step with SaveFile.
+                    string finalfileConfig = JsonConvert.DeserializeObject<string>(fileContent);
                     ST_ACQUISITION st = JsonConvert.DeserializeObject<ST_ACQUISITION>(finalfileConfig);
                     SetModelToForm(st);
                 }
@@ -366,27 +369,27 @@ namespace DATA_ACQUISITION.View.Feature
             {
                 case "SERVER":
                     writeCMD = typeCommand + "," + txtServer.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "COMIPR":
                     writeCMD = typeCommand + "," + cbxBaudrate.Text + "#"; 
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "SYSCLK":
                     writeCMD = typeCommand + "," + cbxSystemclock.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "RTCSYNC":
                     writeCMD = typeCommand + "," + cbxTime.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "GMT":
                     writeCMD = typeCommand + "," + cbxTimezone.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "AREBOOT":
@@ -419,12 +422,12 @@ namespace DATA_ACQUISITION.View.Feature
                                 ;
                             break;
                     }
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "BUZZER":
                     writeCMD = typeCommand + "," + (ckbBuzzer.Checked ? "1" : "0") + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "HOSTPHONE":
@@ -434,7 +437,7 @@ namespace DATA_ACQUISITION.View.Feature
                         +txtNumberPhone3.Text + ","
                         + txtNumberPhone4.Text + ","
                         + txtNumberPhone5.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "DIMOD":
@@ -443,7 +446,7 @@ namespace DATA_ACQUISITION.View.Feature
                         + cbxDI2.Text + ","
                         + cbxDI3.Text + ","
                         + cbxDI4.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "DAOSEL":
@@ -452,7 +455,7 @@ namespace DATA_ACQUISITION.View.Feature
                         + (ckbADO2.Checked ? "1" : "0") + ","
                         + (ckbADO3.Checked ? "1" : "0") + ","
                         + (ckbADO4.Checked ? "1" : "0") + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "AISEL":
@@ -461,14 +464,14 @@ namespace DATA_ACQUISITION.View.Feature
                         + (ckbAI2.Checked ? "1" : "0") + ","
                         + (ckbAI3.Checked ? "1" : "0") + ","
                         + (ckbAI4.Checked ? "1" : "0") + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "IOSTORE":
                     writeCMD = typeCommand + ","
                         + (ckbIOStoreInput.Checked ? "1" : "0") + ","
                         + (ckbIOStoreOutput.Checked ? "1" : "0") + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "IOLED":
@@ -476,7 +479,7 @@ namespace DATA_ACQUISITION.View.Feature
                         + cbxLedDI.Text + ","
                         + cbxLedAI.Text + ","
                         + cbxLedOutput.Text + "#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
                 case "PLSCCL":
@@ -491,7 +494,7 @@ namespace DATA_ACQUISITION.View.Feature
                     + txtPluseMax3.Text + ","
                     + txtPluseMin4.Text + ","
                     + txtPluseMax4.Text +"#";
-                    if (!listWrite_Command.Contains(typeCommand))
+                    if (!listWrite_Command.Contains(writeCMD))
                         listWrite_Command.Add(writeCMD);
                     break;
             }

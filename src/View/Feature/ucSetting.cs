@@ -300,11 +300,15 @@ namespace DATA_ACQUISITION.View.Feature
             if (ReadData || WriteData)
             {
                 // ReadExisting returns whatever has arrived so far, so one reply can be split over
-                // several events. The tick only acts on the accumulated text.
-                TempBuffer.Append(MySerialPort.ReadExisting());
-                RecievedBuffer.Append(TempBuffer.ToString());
-                strtmp.Append(TempBuffer.ToString());
-                TempBuffer.Remove(0, TempBuffer.Length);
+                // several events. The tick only acts on the accumulated text, and takes the same
+                // lock, since this event comes on another thread.
+                lock (RecievedBuffer)
+                {
+                    TempBuffer.Append(MySerialPort.ReadExisting());
+                    RecievedBuffer.Append(TempBuffer.ToString());
+                    strtmp.Append(TempBuffer.ToString());
+                    TempBuffer.Remove(0, TempBuffer.Length);
+                }
             }
         }
         /// <summary>
@@ -334,9 +338,9 @@ namespace DATA_ACQUISITION.View.Feature
                 if (!MySerialPort.IsOpen)
                 {
                     MySerialPort.Open();
-                    // The list entry is matched on PortName against the device name. A match
+                    // The list entry is matched on PortName against the device's port. A match
                     // replaces that entry, and anything else appends a new one.
-                    int index = Global.listPortFeature.FindIndex(x => x.PortName == DeviceModel.Name);
+                    int index = Global.listPortFeature.FindIndex(x => x.PortName == DeviceModel.Comport);
                     if (index > -1)
                     {
                         Global.listPortFeature[index] = MySerialPort;
@@ -351,12 +355,15 @@ namespace DATA_ACQUISITION.View.Feature
             }
             catch (Exception ex)
             {
-                // Only an access-denied error, meaning the port is held by another program,
-                // produces a balloon alert. Every other open failure is swallowed and leaves the
-                // port closed.
+                // An access-denied error means the port is held by another program; any other
+                // open failure is shown with its own message. Either way the port stays closed.
                 if (ex.Message.Contains("is denied"))
                 {
                     alert("Cảnh báo", "Cổng " + MySerialPort.PortName + " đã được sử dụng bởi chương trình khác");
+                }
+                else
+                {
+                    alert("Cảnh báo", "Không mở được cổng " + MySerialPort.PortName + ": " + ex.Message);
                 }
             }
 
@@ -369,66 +376,72 @@ namespace DATA_ACQUISITION.View.Feature
         /// </summary>
         private void tmrSetting_Tick(object sender, EventArgs e)
         {
-            // Any received text while a write is pending is treated as the complete reply, so a
-            // reply split across two ticks is parsed from its first part only.
-            if (RecievedBuffer.Length > 0 && WriteData)
+            // The buffer is filled on the port's own thread, so the whole exchange runs under
+            // its lock.
+            lock (RecievedBuffer)
             {
-                WriteData = false;
-                WriteTimeOut = 0;
-                var _result = ResponseData(RecievedBuffer.ToString());
-                CheckResultAfterWrite(_result);
-                RecievedBuffer.Clear();
-                tmpcountWrite++;
-                // Once counWrite replies have been handled, the status query is queued again and
-                // sent right away.
-                if (tmpcountWrite == counWrite)
+                // Any received text while a write is pending is treated as the complete reply, so a
+                // reply split across two ticks is parsed from its first part only.
+                if (RecievedBuffer.Length > 0 && WriteData)
                 {
-                    if (!listRead_Command.Contains("CFGSTORE,9#")) listRead_Command.Add("CFGSTORE,9#");
-                    SendCommand();
-                    tmpcountWrite = 0;
+                    WriteData = false;
+                    WriteTimeOut = 0;
+                    var _result = ResponseData(RecievedBuffer.ToString());
+                    CheckResultAfterWrite(_result);
+                    RecievedBuffer.Clear();
+                    tmpcountWrite++;
+                    // Once counWrite replies have been handled, the status query is queued again and
+                    // sent right away.
+                    if (tmpcountWrite == counWrite)
+                    {
+                        if (!listRead_Command.Contains("CFGSTORE,9#")) listRead_Command.Add("CFGSTORE,9#");
+                        SendCommand();
+                        tmpcountWrite = 0;
+                    }
+
+                }
+                // When the countdown hits zero the write is given up and the next queued write goes
+                // out on the same tick.
+                if (WriteData && WriteTimeOut > 0) WriteTimeOut--;
+                if (WriteTimeOut == 0 && WriteData) WriteData = false;
+                // Also fires when no write is pending, which is how the write queue starts draining,
+                // but not while a read waits for its reply, as both share the one buffer.
+                if (WriteTimeOut == 0 && !ReadData) WriteDataToDevice();
+
+                if (RecievedBuffer.Length > 0 && ReadData)
+                {
+                    tmpcountWrite++;
+                    ReadData = false;
+                    ReadTimeOut = 0;
+                    // Line breaks are stripped before parsing so the keyword and the '#' terminator
+                    // can be matched in one string.
+                    ResultCommand responseData = ResponseData(RecievedBuffer.ToString().Replace("\r\n", ""));
+                    // A reply with fewer fields than DisplayData indexes throws. The catch reports it
+                    // and the read sequence carries on.
+                    try
+                    {
+                        DisplayData(responseData);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Lỗi giải nén dữ liệu!" + MySerialPort.PortName + "!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
+                    if (tmpcountWrite == counWrite)
+                    {
+                        if (!listRead_Command.Contains("CFGSTORE,9#")) listRead_Command.Add("CFGSTORE,9#");
+                        SendCommand();
+                        tmpcountWrite = 0;
+                    }
+
+                    RecievedBuffer.Clear();
                 }
 
+                if (ReadData && ReadTimeOut > 0) ReadTimeOut--;                     // Decreament the read command timeout seconds 
+                if (ReadTimeOut == 0 && ReadData) ReadData = false;
+                // Also fires when nothing is pending, so queued reads start flowing on the next tick
+                // after ReadDeFault fills the list; a pending write is answered first.
+                if (ReadTimeOut == 0 && !WriteData) SendCommand();
             }
-            // When the countdown hits zero the write is given up and the next queued write goes
-            // out on the same tick.
-            if (WriteData && WriteTimeOut > 0) WriteTimeOut--;
-            if (WriteTimeOut == 0 && WriteData) WriteData = false;
-            // Also fires when no write is pending, which is how the write queue starts draining.
-            if (WriteTimeOut == 0) WriteDataToDevice();
-
-            if (RecievedBuffer.Length > 0 && ReadData)
-            {
-                tmpcountWrite++;
-                ReadData = false;
-                ReadTimeOut = 0;
-                // Line breaks are stripped before parsing so the keyword and the '#' terminator
-                // can be matched in one string.
-                ResultCommand responseData = ResponseData(RecievedBuffer.ToString().Replace("\r\n", ""));
-                // A reply with fewer fields than DisplayData indexes throws. The catch reports it
-                // and the read sequence carries on.
-                try
-                {
-                    DisplayData(responseData);
-                }
-                catch
-                {
-                    MessageBox.Show("Lỗi giải nén dữ liệu!" + MySerialPort.PortName + "!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
-                if (tmpcountWrite == counWrite)
-                {
-                    if (!listRead_Command.Contains("CFGSTORE,9#")) listRead_Command.Add("CFGSTORE,9#");
-                    SendCommand();
-                    tmpcountWrite = 0;
-                }
-
-                RecievedBuffer.Clear();
-            }
-
-            if (ReadData && ReadTimeOut > 0) ReadTimeOut--;                     // Decreament the read command timeout seconds 
-            if (ReadTimeOut == 0 && ReadData) ReadData = false;
-            // Also fires when nothing is pending, so queued reads start flowing on the next tick
-            // after ReadDeFault fills the list.
-            if (ReadTimeOut == 0) SendCommand();
         }
         /// <summary>
         /// Turns one reply into a command type, a status and its fields. Text with no known
@@ -956,7 +969,7 @@ namespace DATA_ACQUISITION.View.Feature
         }
         /// <summary>
         /// Write-side counterpart of SendCommand, using the write flag and WriteTimeOut but the
-        /// same receive buffer.
+        /// same receive buffer; with a closed port the queue drains the same way.
         /// </summary>
         private void WriteDataToDevice()
         {
@@ -965,7 +978,8 @@ namespace DATA_ACQUISITION.View.Feature
                 RecievedBuffer.Clear();
                 WriteData = true;                        //Set the flag to receive the data via serial port
                 WriteTimeOut = MaxWriteTimeOut;           //Set the WriteTimeOut with Maxvalue
-                MySerialPort.Write(listWrite_Command[0]);  //Command Transmitted to Device
+                if (MySerialPort.IsOpen)
+                    MySerialPort.Write(listWrite_Command[0]);  //Command Transmitted to Device
                 listWrite_Command.RemoveAt(0);
             }
         }
