@@ -50,7 +50,7 @@ namespace DATA_ACQUISITION.Common
             // sub-headers, from Oscillator to Temperature and from Cell Addr to AO. This separates
             // the group title from its sub-headers.
             worksheet.Range["F1:K1"].Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
-            worksheet.Range["S1:AZ1"].Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
+            worksheet.Range["S1:BC1"].Borders[XlBordersIndex.xlEdgeBottom].LineStyle = XlLineStyle.xlContinuous;
             worksheet.Cells[1, 1] = "STT";
             // The text format is applied to the whole column before any value is written. Device
             // IDs are therefore kept as typed, instead of being turned into numbers that lose
