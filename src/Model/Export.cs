@@ -47,6 +47,10 @@ namespace DATA_ACQUISITION.Model
             this.PC2 = "";
             this.PC3 = "";
             this.PC4 = "";
+            this.AI1 = "";
+            this.AI2 = "";
+            this.AI3 = "";
+            this.AI4 = "";
             this.DO1 = "";
             this.DO2 = "";
             this.DO3 = "";
