@@ -1,3 +1,4 @@
+using DATA_ACQUISITION.View.Feature;
 using NUnit.Framework;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace DATA_ACQUISITION.Tests
                 Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.Menu | Keys.Alt));
                 Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.T | Keys.Alt));
                 Call(form, "frmFeature_KeyDown", form, new KeyEventArgs(Keys.S));
-                Assert.That(Field<Panel>(form, "pnlMain").Controls[0], Is.InstanceOf<DATA_ACQUISITION.View.Feature.ucTerminal>());
+                Assert.That(Field<Panel>(form, "pnlMain").Controls[0], Is.InstanceOf<ucTerminal>());
 
                 Field<Button>(form, "btnDisconnect").PerformClick();
                 Assert.That(port.IsOpen, Is.False);

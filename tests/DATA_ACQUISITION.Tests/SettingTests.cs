@@ -82,7 +82,7 @@ namespace DATA_ACQUISITION.Tests
         }
 
         [Test]
-        public void WritesWaitForThePendingReadsAndAClosedPortDrainsThem()
+        public void WritesWaitForThePendingReadsAndAClosedPortDoesNotThrow()
         {
             // A section's Setup while Read All is under way: every read is still shown.
             Field<TextBox>(view, "txtServer").Text = "";
