@@ -18,18 +18,14 @@ namespace DATA_ACQUISITION.View.Feature
         /// <param name="e"></param>
         private void btnSettupIO_Click(object sender, EventArgs e)
         {
-            #region step 1 : Code
             // The status indicators are reset before validation, so a failed validation still
             // leaves the IO panel showing the unknown state.
             btnCheckStatus.BackgroundImage = ImgUnknown;
             lbllast.Text = "...";
             tmpcountWrite = 0;
             SetBackGroupUnknow(tblIO);
-            #endregion
             if (ValidateIO())
             {
-
-                #region step 4 : code
 
                 // The model is built only after ValidateIO succeeds, so the write commands are
                 // created only from validated input.
@@ -41,7 +37,6 @@ namespace DATA_ACQUISITION.View.Feature
                 AddWriteCommandSetting(model, "DAOSEL");// DAOSEL           
                 AddWriteCommandSetting(model, "IOSTORE");// IOSTORE           
                 AddWriteCommandSetting(model, "IOLED");// IOLED
-                #endregion
 
                 // This count must equal the number of AddWriteCommandSetting calls above (six).
                 // Adding or removing a command means changing this number too.
