@@ -172,12 +172,11 @@ namespace DATA_ACQUISITION.Common
             (worksheet.Range[worksheet.Cells[1, 53], worksheet.Cells[1, 54]]).Merge();
             (worksheet.Range[worksheet.Cells[1, 54], worksheet.Cells[1, 55]]).Merge();
             worksheet.Cells[1, 56] = "Power Out";
-            int Length = lio.Count;
             // This is the first data row, directly below the two header rows. Record i goes to row
             // Sumy + i, so the first record lands on row 3.
             int Sumy = 3;
             int Addrow = 0;
-            for (int i = 0; i < Length; i++)
+            for (int i = 0; i < lio.Count; i++)
             {
                 // The first column is a 1-based running number, so the first record shows 1 and
                 // not 0.

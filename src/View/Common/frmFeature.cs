@@ -113,7 +113,6 @@ namespace DATA_ACQUISITION.View.Common
             {
                 case "Terminal":
                     btnTerminal.BackColor = System.Drawing.Color.Silver;
-                    var Model = DeviceModel.Model;
                     if (UcTerminal != null)
                     {
                         UcTerminal.Connect();
@@ -131,8 +130,7 @@ namespace DATA_ACQUISITION.View.Common
                     break;
                 case "Setting":
                     btnSetting.BackColor = System.Drawing.Color.Silver;
-                    var md = DeviceModel.Model;
-                    switch (md)
+                    switch (DeviceModel.Model)
                     {
                         // Only the "TG102GE" model gets the dedicated settings control. It is
                         // added as is, with no Connect() or ReadDeFault() call, unlike the default
@@ -174,7 +172,6 @@ namespace DATA_ACQUISITION.View.Common
                     break;
                 case "CheckIO":
                     btnCheckIO.BackColor = System.Drawing.Color.Silver;
-                    var Mode = DeviceModel.Model;
                     if (UcCheckIO != null)
                     {
                         UcCheckIO.Connect();
@@ -200,7 +197,6 @@ namespace DATA_ACQUISITION.View.Common
 
                     break;
                 case "Chart":
-                    var model = DeviceModel.Model;
                     if (UcChart != null)
                     {
                         UcChart.Connect();
@@ -585,8 +581,7 @@ namespace DATA_ACQUISITION.View.Common
 
         private void btnSettingCalCulaTion_Click(object sender, EventArgs e)
         {
-            frmCalculation fqrm = new frmCalculation();
-            fqrm.Show();
+            new frmCalculation().Show();
         }
     }
 }

@@ -263,29 +263,29 @@ namespace DATA_ACQUISITION.View.Feature
             cbxTypeRestertAuto.Text = st.RestartType;
             // RestartTime must be in "HH:MM" form, as SetValueToModel writes it. A value without a
             // colon makes index [1] throw.
-            cbxTimeHHRestertAuto.Text = st.RestartTime.Split(':')[0].ToString();
-            cbxTimeMMRestertAuto.Text = st.RestartTime.Split(':')[1].ToString();
+            cbxTimeHHRestertAuto.Text = st.RestartTime.Split(':')[0];
+            cbxTimeMMRestertAuto.Text = st.RestartTime.Split(':')[1];
             // RestartDay must hold seven comma-separated flags, Monday first. A shorter value
             // makes the higher indexes throw.
-            if (st.RestartDay.Split(',')[0].ToString() == "1")
+            if (st.RestartDay.Split(',')[0] == "1")
                 ckbDayMo.Checked = true;
             else ckbDayMo.Checked = false;
-            if (st.RestartDay.Split(',')[1].ToString() == "1")
+            if (st.RestartDay.Split(',')[1] == "1")
                 ckbDayTu.Checked = true;
             else ckbDayTu.Checked = false;
-            if (st.RestartDay.Split(',')[2].ToString() == "1")
+            if (st.RestartDay.Split(',')[2] == "1")
                 ckbDayWe.Checked = true;
             else ckbDayWe.Checked = false;
-            if (st.RestartDay.Split(',')[3].ToString() == "1")
+            if (st.RestartDay.Split(',')[3] == "1")
                 ckbDayTh.Checked = true;
             else ckbDayTh.Checked = false;
-            if (st.RestartDay.Split(',')[4].ToString() == "1")
+            if (st.RestartDay.Split(',')[4] == "1")
                 ckbDayFr.Checked = true;
             else ckbDayFr.Checked = false;
-            if (st.RestartDay.Split(',')[5].ToString() == "1")
+            if (st.RestartDay.Split(',')[5] == "1")
                 ckbDaySa.Checked = true;
             else ckbDaySa.Checked = false;
-            if (st.RestartDay.Split(',')[6].ToString() == "1")
+            if (st.RestartDay.Split(',')[6] == "1")
                 ckbDaySu.Checked = true;
             else ckbDaySu.Checked = false;
 

@@ -386,8 +386,7 @@ namespace DATA_ACQUISITION.View.Feature
                 {
                     WriteData = false;
                     WriteTimeOut = 0;
-                    var _result = ResponseData(RecievedBuffer.ToString());
-                    CheckResultAfterWrite(_result);
+                    CheckResultAfterWrite(ResponseData(RecievedBuffer.ToString()));
                     RecievedBuffer.Clear();
                     tmpcountWrite++;
                     // Once counWrite replies have been handled, the status query is queued again and
@@ -479,7 +478,7 @@ namespace DATA_ACQUISITION.View.Feature
                 {
                     // The type is everything before the first comma. A reply with no comma uses
                     // the whole text.
-                    retVal.typeCommand = Response.Split(',')[0].ToString();
+                    retVal.typeCommand = Response.Split(',')[0];
                     if (Response.Contains("OK#"))
                         retVal.status = true;
                     else if (Response.Contains("ERROR#"))
@@ -487,7 +486,7 @@ namespace DATA_ACQUISITION.View.Feature
                     else
                     {
 
-                        retVal.typeCommand = Response.Split(',')[0].ToString();
+                        retVal.typeCommand = Response.Split(',')[0];
                         retVal.status = true;
                         // The fields are the text between the first comma and the first '#', split
                         // on commas. If the '#' comes before the first comma, the length is
