@@ -112,9 +112,9 @@ namespace DATA_ACQUISITION.Tests
             var profiles = Field<ToolStripComboBox>(view, "cbListConfig");
             profiles.Text = "bench";
             // The first click makes the folder, the second saves.
-            Click("toolStripButton1");
+            Click("btnSaveFile");
             profiles.Text = "bench";
-            Click("toolStripButton1");
+            Click("btnSaveFile");
 
             string saved = File.ReadAllText(Path.Combine(folder, "bench.json"));
             StringAssert.Contains("\\\"DI4Flg\\\":\\\"2\\\"", saved);

@@ -138,7 +138,7 @@ namespace DATA_ACQUISITION.View.Feature
             }
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btnSaveFile_Click(object sender, EventArgs e)
         {
             // When the folder is missing, this click only creates it and saves nothing; a second
             // click is needed to save. An empty profile name moves focus to the name box instead
